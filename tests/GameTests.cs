@@ -1,4 +1,4 @@
-// One test a job, through the scripts as Program.cs joins them.
+// Tests of the three scripts, joined as Program.cs joins them.
 using UnityEngine;
 using Xunit;
 
