@@ -6,7 +6,7 @@ namespace UnityEngine {
 	public struct Vector3 {
 		public float x, y, z;
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-		public static float Distance(Vector3 a, Vector3 b) => (float)Math.Sqrt((b.x - a.x) * (b.x - a.x) + (b.y - a.y) * (b.y - a.y) + (b.z - a.z) * (b.z - a.z));
+		public static float Distance(Vector3 a, Vector3 b) => MathF.Sqrt((b.x - a.x) * (b.x - a.x) + (b.y - a.y) * (b.y - a.y) + (b.z - a.z) * (b.z - a.z));
 		public static Vector3 MoveTowards(Vector3 a, Vector3 b, float step) {
 			float d = Distance(a, b);
 			return d <= step ? b : new Vector3(a.x + (b.x - a.x) / d * step, a.y + (b.y - a.y) / d * step, a.z + (b.z - a.z) / d * step);
