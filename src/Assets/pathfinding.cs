@@ -17,7 +17,6 @@ public class pathfinding : MonoBehaviour {
 	
 	// Update is called once per frame
 	public void Update () {
-		float distance = Vector3.Distance (myTransform.position, target.position);
 		float step = moveSpeed * Time.deltaTime;
 		myTransform.position = Vector3.MoveTowards(myTransform.position,target.position,step);
 	}
